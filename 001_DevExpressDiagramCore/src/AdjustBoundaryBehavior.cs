@@ -1,0 +1,5 @@
+namespace DevExpress.Diagram.Core {
+	public enum AdjustBoundaryBehavior {
+		AutoAdjust
+	}
+}

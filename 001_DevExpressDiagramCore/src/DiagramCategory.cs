@@ -1,0 +1,8 @@
+namespace DevExpress.Diagram.Core.Native {
+	public enum DiagramCategory {
+		Appearance,
+		Layout,
+		Behavior,
+		Common
+	}
+}
