@@ -12,7 +12,7 @@ namespace DevExpress.Diagram.Core.TypeConverters {
 		}
 		public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) {
 			var text = value as string;
-			return text != null ? FromText(text.Trim()) : base.ConvertFrom(context, culture, value);
+			return text != null ? FromText(text) : base.ConvertFrom(context, culture, value);
 		}
 		protected abstract object FromText(string text);
 		/// <summary>
