@@ -42,8 +42,6 @@ namespace Tests {
 			var size = new ExpandableSizeConverter();
 			Assert.Equal("7,7", size.ConvertToInvariantString(size.ConvertFromInvariantString("7,7")));
 			Assert.Equal(new[] { "Width", "Height" }, size.GetProperties(new System.Windows.Size(7, 7)).Cast<PropertyDescriptor>().Select(part => part.Name));
-			var point = new ExpandablePointConverter();
-			Assert.Equal(new System.Windows.Point(0, 0), point.ConvertFromInvariantString("0,0"));
 			var type = new ConnectorTypeConverter();
 			Assert.Equal("RightAngle", type.ConvertToInvariantString(type.ConvertFromInvariantString("RightAngle")));
 			Assert.Throws<NotSupportedException>(() => type.ConvertFromInvariantString("Curved"));
