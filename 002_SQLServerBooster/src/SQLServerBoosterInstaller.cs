@@ -15,6 +15,7 @@ namespace SQLServerBooster {
         private static readonly string _EXE_SERVICE_NAME = @"\SQLServerBoosterService.exe";
         private static readonly string _SERVICE_NAME = "SQLSBService";
         private static readonly string _APPLICATION_DATABASE_FOLDER_NAME = "SQLServerBooster";
+        private static readonly int _ERROR_SERVICE_DOES_NOT_EXIST = 1060;
 
         // Componentes
         private System.ComponentModel.IContainer components = null;
@@ -89,7 +90,7 @@ namespace SQLServerBooster {
 
             try {
                 var path = Context.Parameters["name"] + _EXE_SERVICE_NAME;
-                var process = Process.Start(path, "/i");
+                Process.Start(path, "/i")?.Dispose();
             }
             catch (Exception) {
                 throw;
@@ -103,13 +104,22 @@ namespace SQLServerBooster {
         // Desinstala o serviço
         public override void Uninstall(IDictionary savedState) {
             try {
-                var sc = new ServiceController(_SERVICE_NAME);
-                if (sc.Status != ServiceControllerStatus.Stopped) {
-                    if (sc.Status != ServiceControllerStatus.StopPending) sc.Stop();
-                    sc.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(120));
+                using (var sc = new ServiceController(_SERVICE_NAME)) {
+                    // Serviço não registrado (ou já removido): não há o que parar
+                    ServiceControllerStatus status;
+                    try {
+                        status = sc.Status;
+                    }
+                    catch (InvalidOperationException e) when ((e.InnerException as System.ComponentModel.Win32Exception)?.NativeErrorCode == _ERROR_SERVICE_DOES_NOT_EXIST) {
+                        status = ServiceControllerStatus.Stopped;
+                    }
+                    if (status != ServiceControllerStatus.Stopped) {
+                        if (sc.Status != ServiceControllerStatus.StopPending) sc.Stop();
+                        sc.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(120));
+                    }
                 }
                 var path = Context.Parameters["name"] + _EXE_SERVICE_NAME;
-                var process = Process.Start(path, "/u");
+                Process.Start(path, "/u")?.Dispose();
             }
             catch (Exception) {
                 throw;
