@@ -64,7 +64,7 @@ namespace SQLServerBooster {
                     var siAuth = new SecurityIdentifier("S-1-1-0"); // (S-1-1-0) Todos
                     var ntAccount = (NTAccount)siAuth.Translate(typeof(NTAccount));
 
-                    SetFullPermissionsToDirectorByGroup(ntAccount.Value, Path.Combine(@"C:\", _APPLICATION_DATABASE_FOLDER_NAME));
+                    SetFullPermissionsToDirectoryByGroup(ntAccount.Value, Path.Combine(@"C:\", _APPLICATION_DATABASE_FOLDER_NAME));
 
                 }
                 else {
@@ -76,7 +76,7 @@ namespace SQLServerBooster {
                     var siAuth = new SecurityIdentifier("S-1-1-0"); // (S-1-1-0) Todos
                     var ntAccount = (NTAccount)siAuth.Translate(typeof(NTAccount));
 
-                    SetFullPermissionsToDirectorByGroup(ntAccount.Value, Path.Combine(@"C:\", _APPLICATION_DATABASE_FOLDER_NAME));
+                    SetFullPermissionsToDirectoryByGroup(ntAccount.Value, Path.Combine(@"C:\", _APPLICATION_DATABASE_FOLDER_NAME));
                 }
 
             }
@@ -128,7 +128,7 @@ namespace SQLServerBooster {
             base.Uninstall(savedState);
         }
 
-        private static bool SetFullPermissionsToDirectorByGroup(string Group, string DirectoryPath) {
+        private static bool SetFullPermissionsToDirectoryByGroup(string Group, string DirectoryPath) {
             try {
                 #region Instanciar o FileSystemRights
                 FileSystemRights FileFileSystemRight = new FileSystemRights();
