@@ -131,13 +131,12 @@ namespace SQLServerBooster {
         private static bool SetFullPermissionsToDirectoryByGroup(string Group, string DirectoryPath) {
             try {
                 #region Instanciar o FileSystemRights
-                FileSystemRights FileFileSystemRight = new FileSystemRights();
-                FileFileSystemRight = FileSystemRights.FullControl;
+                FileSystemRights FileSystemRight = FileSystemRights.FullControl;
                 #endregion
 
                 #region Adicionar o novo Access Rule FileSystemAccessRule na pasta
                 FileSystemAccessRule AccessRule = new FileSystemAccessRule(
-                                    Group, FileFileSystemRight,
+                                    Group, FileSystemRight,
                                     System.Security.AccessControl.InheritanceFlags.None,
                                     PropagationFlags.NoPropagateInherit,
                                     AccessControlType.Allow);
@@ -149,16 +148,12 @@ namespace SQLServerBooster {
                 directorySecurity.ModifyAccessRule(AccessControlModification.Set, AccessRule, out Created);
                 if (!Created) return false;
 
-                InheritanceFlags InheritanceFlag = new System.Security.AccessControl.InheritanceFlags();
-                InheritanceFlag = (InheritanceFlags.ObjectInherit);
-                InheritanceFlag = InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit;
                 AccessRule = new FileSystemAccessRule(
-                                    Group, FileFileSystemRight,
-                                    InheritanceFlag,
+                                    Group, FileSystemRight,
+                                    InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                                     PropagationFlags.InheritOnly,
                                     AccessControlType.Allow);
 
-                Created = false;
                 directorySecurity.ModifyAccessRule(AccessControlModification.Add, AccessRule, out Created);
                 if (!Created) return false;
                 #endregion
